@@ -1,5 +1,6 @@
 using Domain.Financeiro;
 using System;
+using Utils;
 
 namespace Domain.Financeiro
 {

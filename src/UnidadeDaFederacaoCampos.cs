@@ -1,0 +1,12 @@
+namespace Infra.Enums
+{
+    public enum UnidadeDaFederacaoCampos
+    {
+        Sigla,
+        Nome,
+        IdCsrtNFeHomologacao,
+        IdCsrtNFeProducao,
+        CsrtNFeHomologacao,
+        CsrtNFeProducao
+    }
+}
