@@ -1,4 +1,3 @@
-using Domain.Financeiro;
 using System;
 using Utils;
 
